@@ -17,9 +17,10 @@ namespace Net_Hesaplama
         private void Form1_Load(object sender, EventArgs e)
         {
             // A minimum of 2 keeps the divisor read from YDGS above zero, since the trackbar value
-            // is held inside this range.
+            // is put and held inside this range.
             YDGS.Maximum = 4;
             YDGS.Minimum = 2;
+            YDGS.Value = YDGS.Minimum;
             ydng.Text = Convert.ToString(YDGS.Value);
         }
 
