@@ -27,22 +27,22 @@ namespace Net_Hesaplama
         private void YDGS_ValueChanged(object sender, EventArgs e)
         {
             ydng.Text = Convert.ToString(YDGS.Value);
-            double vardır = Convert.ToDouble(dogru.Value);
-            double vardırdahayok = Convert.ToDouble(yanlis.Value);    
-            double yanlıs = Convert.ToDouble(YDGS.Value);
+            double dogruSayisi = Convert.ToDouble(dogru.Value);
+            double yanlisSayisi = Convert.ToDouble(yanlis.Value);
+            double oran = Convert.ToDouble(YDGS.Value);
             // Each wrong answer removes 1/ratio of a correct one, e.g. 40 correct, 10 wrong, ratio
             // 4 gives 40 - 2.5 = 37.5.
-            double sonuc1 = vardır- (vardırdahayok / yanlıs);
-            int uzunluk = Convert.ToString(sonuc1).Length;
+            double net = dogruSayisi - (yanlisSayisi / oran);
+            int uzunluk = Convert.ToString(net).Length;
             // The text is cut, not rounded: 40 correct, 1 wrong, ratio 3 shows "39.66". The
             // decimal separator follows the current culture.
             if (uzunluk < 5)
             {
-             sonuc.Text = Convert.ToString(sonuc1);
+                sonuc.Text = Convert.ToString(net);
             }
             else
             {         
-            sonuc.Text = Convert.ToString(sonuc1).Substring(0, 5);
+                sonuc.Text = Convert.ToString(net).Substring(0, 5);
             }
         }
 
@@ -51,35 +51,35 @@ namespace Net_Hesaplama
         /// </summary>
         private void dogru_ValueChanged(object sender, EventArgs e)
         {
-            double vardır = Convert.ToDouble(dogru.Value);
-            double vardırdahayok = Convert.ToDouble(yanlis.Value);
-            double yanlıs = Convert.ToDouble(YDGS.Value);
-            double sonuc1 = vardır - (vardırdahayok / yanlıs);
-            int uzunluk = Convert.ToString(sonuc1).Length;
+            double dogruSayisi = Convert.ToDouble(dogru.Value);
+            double yanlisSayisi = Convert.ToDouble(yanlis.Value);
+            double oran = Convert.ToDouble(YDGS.Value);
+            double net = dogruSayisi - (yanlisSayisi / oran);
+            int uzunluk = Convert.ToString(net).Length;
             if (uzunluk < 5)
             {
-                sonuc.Text = Convert.ToString(sonuc1);
+                sonuc.Text = Convert.ToString(net);
             }
             else
             {
-              sonuc.Text = Convert.ToString(sonuc1).Substring(0, 5);
+                sonuc.Text = Convert.ToString(net).Substring(0, 5);
             }
         }
 
         private void yanlis_ValueChanged(object sender, EventArgs e)
         {
-            double vardır = Convert.ToDouble(dogru.Value);
-            double vardırdahayok = Convert.ToDouble(yanlis.Value);
-            double yanlıs = Convert.ToDouble(YDGS.Value);
-            double sonuc1 = vardır - (vardırdahayok / yanlıs);
-            int uzunluk = Convert.ToString(sonuc1).Length;
+            double dogruSayisi = Convert.ToDouble(dogru.Value);
+            double yanlisSayisi = Convert.ToDouble(yanlis.Value);
+            double oran = Convert.ToDouble(YDGS.Value);
+            double net = dogruSayisi - (yanlisSayisi / oran);
+            int uzunluk = Convert.ToString(net).Length;
             if (uzunluk < 5)
             {
-              sonuc.Text = Convert.ToString(sonuc1);
+                sonuc.Text = Convert.ToString(net);
             }
             else
             {
-              sonuc.Text = Convert.ToString(sonuc1).Substring(0, 5);
+                sonuc.Text = Convert.ToString(net).Substring(0, 5);
             }
         }
     }
