@@ -1,5 +1,4 @@
 using System;
-using System.Drawing.Text;
 using System.Windows.Forms;
 
 namespace Net_Hesaplama
@@ -9,7 +8,7 @@ namespace Net_Hesaplama
         public Form1()
         {
             InitializeComponent();
-            Text = ("Net Hesaplama");
+            Text = "Net Hesaplama";
             FormBorderStyle = FormBorderStyle.FixedSingle;
             MaximizeBox = false;
         }
